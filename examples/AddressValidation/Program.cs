@@ -17,7 +17,7 @@ namespace Melreza.WebStore.StarterSite.Examples.AddressValidation {
     }
 
     public static class Program {
-        public static int Main(string[] args) {
+        public static void Main(string[] args) {
             var address = new Address { City = args.Length > 0 ? args[0] : null, Email = args.Length > 1 ? args[1] : null };
             Console.WriteLine(AddressViewModel.CityLabel + ": " + address.City);
             Console.WriteLine(AddressViewModel.EmailLabel + ": " + address.Email);
@@ -26,7 +26,6 @@ namespace Melreza.WebStore.StarterSite.Examples.AddressValidation {
             foreach (var result in results) {
                 Console.WriteLine(result.ErrorMessage);
             }
-            return 0;
         }
     }
 }
