@@ -17,8 +17,7 @@ namespace Melreza.WebStore.StarterSite.Web.Resources.Models.Checkout {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Melreza.WebStore.StarterSite.Web.Resources.Models.Checkout.AddressViewModel", typeof(AddressViewModel).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("Melreza.WebStore.StarterSite.Web.Resources.Models.Checkout.AddressViewModel", typeof(AddressViewModel).Assembly);
                 }
                 return resourceMan;
             }
